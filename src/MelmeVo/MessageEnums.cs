@@ -1,0 +1,7 @@
+namespace Messaging
+{
+    /// <summary>
+    /// values for the "isBusy" message
+    /// </summary>
+    public enum BusyMessageEnum { Busy, NotBusy }
+}

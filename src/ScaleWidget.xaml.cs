@@ -12,7 +12,7 @@ namespace MelmeVo
             InitializeComponent();
             ((FrameworkElement)Content).DataContext = this;
             {
-                st = new ScaleTransform();
+                st = new ScaleTransform(scale, scale);
                 if(!DesignerProperties.GetIsInDesignMode(this))
                     Loaded += (s, e) =>
                 {

@@ -104,6 +104,18 @@ namespace MelmeVo.WS {
         private ArrayOfString AssignedJudgesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AwardNamesStringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CommentMaxLengthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int CommentMinLengthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContestIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime EndDateTimeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -196,6 +208,46 @@ namespace MelmeVo.WS {
             }
             set {
                 this.AssignedJudgesField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string AwardNamesString {
+            get {
+                return this.AwardNamesStringField;
+            }
+            set {
+                this.AwardNamesStringField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public int CommentMaxLength {
+            get {
+                return this.CommentMaxLengthField;
+            }
+            set {
+                this.CommentMaxLengthField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public int CommentMinLength {
+            get {
+                return this.CommentMinLengthField;
+            }
+            set {
+                this.CommentMinLengthField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string ContestID {
+            get {
+                return this.ContestIDField;
+            }
+            set {
+                this.ContestIDField = value;
             }
         }
         
@@ -437,16 +489,31 @@ namespace MelmeVo.WS {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AwardNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CommentsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ContestIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string DeviceNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool IsDisqualifiedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string JudgeEmailField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string MasterIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int NumericScoreField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PictureIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private double PicturePointsField;
@@ -464,6 +531,26 @@ namespace MelmeVo.WS {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string AwardName {
+            get {
+                return this.AwardNameField;
+            }
+            set {
+                this.AwardNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Comments {
+            get {
+                return this.CommentsField;
+            }
+            set {
+                this.CommentsField = value;
             }
         }
         
@@ -488,6 +575,16 @@ namespace MelmeVo.WS {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public bool IsDisqualified {
+            get {
+                return this.IsDisqualifiedField;
+            }
+            set {
+                this.IsDisqualifiedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string JudgeEmail {
             get {
                 return this.JudgeEmailField;
@@ -504,6 +601,26 @@ namespace MelmeVo.WS {
             }
             set {
                 this.MasterIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public int NumericScore {
+            get {
+                return this.NumericScoreField;
+            }
+            set {
+                this.NumericScoreField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string PictureID {
+            get {
+                return this.PictureIDField;
+            }
+            set {
+                this.PictureIDField = value;
             }
         }
         

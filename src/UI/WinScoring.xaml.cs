@@ -441,7 +441,7 @@ namespace MelmeVo {
 						using (WsJudgingSoapClient client = ServiceClient.getClient()) {
 							RemotePictureInfo rpi = client.getRemoteJudgingPictureBytes(XferKey.GenKey(), contestID, pictureID2); //rp = judging picture
 							File.WriteAllBytes(Utils.PicturePath(pictureID), rpi.bytes);
-							File.WriteAllText(System.IO.Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt"), rpi.title);
+							File.WriteAllText(System.IO.Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt"), rpi.PictureTitle);
 						}
 					} catch (Exception x) {
 						e.Result = x; return;
@@ -469,7 +469,7 @@ namespace MelmeVo {
 					comments = rps.Comments;
 					if (awards != null) {
 						foreach (Award a in awards) {
-							if (a.awardName == "None" || a.awardName == string.Empty && rps.AwardName == string.Empty) a.isSelected = true;
+							if ((a.awardName == "None" || a.awardName == string.Empty) && rps.AwardName == string.Empty) a.isSelected = true;
 							else if (a.awardName == rps.AwardName) a.isSelected = true;
 							else a.isSelected = false;
 						}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MelmeVo
+{
+    public partial class App : Application
+    {
+    }
+}

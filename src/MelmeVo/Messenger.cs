@@ -64,7 +64,7 @@ namespace Messaging
         {
             Type messageType = typeof(TMessage);
             List<Registration> recipients = registrations
-                .Where(r => r.Key == messageType || r.Key.IsAssignableFrom(messageType))
+                .Where(r => r.Key.IsAssignableFrom(messageType))
                 .SelectMany(r => r.Value.Where(reg => r.Key == messageType || reg.receiveDerivedMessagesToo))
                 .Where(reg => Equals(reg.token, token))
                 .ToList();

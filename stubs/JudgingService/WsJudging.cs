@@ -123,15 +123,14 @@ namespace JudgingService
                     return new XElement(result, Convert.ToBase64String(File.ReadAllBytes(Path.Combine(dataFolder, value(request, "ProgramInstallersFolderName"), value(request, "SetupFilename")))));
 
                 case "Authenticate":
-                    XElement judge = data.Root.Elements("Judge").FirstOrDefault(j =>
-                        string.Equals(j.Element("Email").Value, value(request, "email"), StringComparison.OrdinalIgnoreCase)
-                        && string.Equals(j.Element("OrgName").Value, value(request, "orgName"), StringComparison.OrdinalIgnoreCase)
-                        && j.Element("Password").Value == value(request, "password"));
-                    return judge == null ? null : new XElement(result, judge.Element("Email"), judge.Element("OrgName"));
+                    XElement judge = judgeOf(value(request, "email"));
+                    if (judge == null || !string.Equals(judge.Element("OrgName").Value, value(request, "orgName"), StringComparison.OrdinalIgnoreCase)
+                        || judge.Element("Password").Value != value(request, "password"))
+                        return null;
+                    return new XElement(result, judge.Element("Email"), judge.Element("OrgName"));
 
                 case "updatePassword":
-                    XElement judgeToUpdate = data.Root.Elements("Judge").FirstOrDefault(j =>
-                        string.Equals(j.Element("Email").Value, value(request, "email"), StringComparison.OrdinalIgnoreCase));
+                    XElement judgeToUpdate = judgeOf(value(request, "email"));
                     if (judgeToUpdate == null)
                         throw new InvalidOperationException("Unknown judge");
                     judgeToUpdate.Element("Password").Value = value(request, "newPassword");
@@ -175,6 +174,11 @@ namespace JudgingService
                     return null;
             }
             throw new InvalidOperationException(operation + " is not served by this stand-in");
+        }
+
+        XElement judgeOf(string email)
+        {
+            return data.Root.Elements("Judge").FirstOrDefault(j => string.Equals(j.Element("Email").Value, email, StringComparison.OrdinalIgnoreCase));
         }
 
         static bool isJudgeOf(XElement contest, string judgeEmail)

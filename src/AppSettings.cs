@@ -8,7 +8,7 @@ namespace MelmeVo
     /// </summary>
     public class AppSettings
     {
-        public string serviceURL { get; set; } = "http://www.picturecontestpro.example/";
+        public string serviceURL { get; set; } = "https://www.picturecontestpro.example/";
         public int WebServiceTimeoutSeconds { get; set; } = 60;
         public double scale { get; set; } = 1.25;
         public double scoringScale { get; set; } = 1.5;

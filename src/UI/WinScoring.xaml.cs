@@ -185,6 +185,7 @@ namespace MelmeVo {
 		}
 		protected virtual void OnunscoredPicturesOnlyChanged(DependencyPropertyChangedEventArgs e) {
 			bool newValue = (bool)e.NewValue;
+			if (view == null) return;
 			if (newValue) {
 				view.Filter += s => {
 					RemotePictureScore rps = s as RemotePictureScore;
@@ -412,7 +413,7 @@ namespace MelmeVo {
 			}
 		}
 		private void doScoreClicked(ScoreClickedEventArgs e) {
-			RemotePictureScore rps = view.CurrentItem as RemotePictureScore;
+			RemotePictureScore rps = view == null ? null : view.CurrentItem as RemotePictureScore;
 			if (rps != null) {
 				if (e.numericScore == -1)
 					comments = string.Empty;
@@ -502,6 +503,13 @@ namespace MelmeVo {
 				}
 			};
 			bw.RunWorkerCompleted += (s, e) => {
+				if (e.Result is Exception) {
+					//the score was not saved: keep the window open and tell the judge
+					closeRequest = false;
+					status = string.Empty;
+					MessageBox.Show(this, "The score was not saved: " + ((Exception)e.Result).Message, "MelmeVo");
+					return;
+				}
 				//update formatted score
 				currentScoreString = ((RemotePictureScore)view.CurrentItem).scoreString;
 				if (closeRequest) this.Close();
@@ -519,7 +527,8 @@ namespace MelmeVo {
 			foreach (Award a2 in awards)
 				a2.isSelected = a2 == a;
 			//also need to update the picture scores
-			RemotePictureScore rps = view.CurrentItem as RemotePictureScore;
+			RemotePictureScore rps = view == null ? null : view.CurrentItem as RemotePictureScore;
+			if (rps == null) return;
 			rps.AwardName = a.awardName == "None" ? string.Empty : a.awardName;
 			calculateCounts();
 			updateScore(rps);
@@ -532,7 +541,7 @@ namespace MelmeVo {
 		private void done() {
 			//make sure any unsaved data is save before closing
 			closeRequest = true;
-			if (isDirty) updateScore((RemotePictureScore)view.CurrentItem);
+			if (isDirty && view != null && view.CurrentItem != null) updateScore((RemotePictureScore)view.CurrentItem);
 			else this.Close();
 		}
 

@@ -58,6 +58,9 @@ namespace MelmeVo.Tests
         [Fact]
         public void Authenticate_gives_the_judge_only_for_the_right_password()
         {
+            // ucLogin sends only an address that IsValidEmail accepts
+            Assert.True(ann.IsValidEmail());
+            Assert.False(("my address is " + ann + " at home").IsValidEmail());
             using (WsJudgingSoapClient client = ServiceClient.getClient())
             {
                 Judge judge = client.Authenticate(XferKey.GenKey(), ann, "Camera Club", "aperture");

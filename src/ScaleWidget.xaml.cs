@@ -11,14 +11,9 @@ namespace MelmeVo
         {
             InitializeComponent();
             ((FrameworkElement)Content).DataContext = this;
-            {
-                st = new ScaleTransform(scale, scale);
-                if(!DesignerProperties.GetIsInDesignMode(this))
-                    Loaded += (s, e) =>
-                {
-                    setup();
-                };
-            }
+            st = new ScaleTransform(scale, scale);
+            if(!DesignerProperties.GetIsInDesignMode(this))
+                Loaded += (s, e) => setup();
         }
 
         #region properties / DPs
@@ -29,10 +24,10 @@ namespace MelmeVo
         }
         public static readonly DependencyProperty scaleProperty =
             DependencyProperty.Register("scale", typeof(double), typeof(ScaleWidget),
-                new FrameworkPropertyMetadata((double)1.25,
+                new FrameworkPropertyMetadata(1.25,
             FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnscaleChanged));
 
-        new private static void OnscaleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        private static void OnscaleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             ((ScaleWidget)d).OnscaleChanged(e);
         }
@@ -65,13 +60,10 @@ namespace MelmeVo
         {
             if (!string.IsNullOrEmpty(ElementName))
             {
+                var fe = Application.Current.MainWindow.FindName(ElementName) as FrameworkElement;
+                if (fe != null)
                 {
-                    var fe = Application.Current.MainWindow.FindName(ElementName) as FrameworkElement;
-                    if (fe != null)
-                    {
-                        fe.LayoutTransform = st;
-                    }
-                    string ignore = string.Empty;
+                    fe.LayoutTransform = st;
                 }
             }
         }

@@ -15,10 +15,10 @@ namespace MelmeVo
 {
     public class SortingListView : ListView
     {
-        class SD
+        class SortDefinition
         {
             public List<string> sortFieldName { get; set; }
-            public System.ComponentModel.ListSortDirection sortDirection { get; set; }
+            public ListSortDirection sortDirection { get; set; }
             public GridViewColumn column { get; set; }
 
             public override string ToString()
@@ -53,7 +53,7 @@ namespace MelmeVo
             }
         }
         public static readonly DependencyProperty SuppressToolTipProperty =
-            DependencyProperty.Register("SuppressToolTip", typeof(bool), typeof(SortingListView), new FrameworkPropertyMetadata((bool)false));
+            DependencyProperty.Register("SuppressToolTip", typeof(bool), typeof(SortingListView), new FrameworkPropertyMetadata(false));
 
         public bool HeadersAreBold
         {
@@ -67,7 +67,7 @@ namespace MelmeVo
             }
         }
         public static readonly DependencyProperty HeadersAreBoldProperty =
-            DependencyProperty.Register("HeadersAreBold", typeof(bool), typeof(SortingListView), new FrameworkPropertyMetadata((bool)false));
+            DependencyProperty.Register("HeadersAreBold", typeof(bool), typeof(SortingListView), new FrameworkPropertyMetadata(false));
 
         DispatcherTimer tmr = null;
 
@@ -103,13 +103,13 @@ namespace MelmeVo
             {
                 for (int i = 0; i < gv.Columns.Count; i++)
                 {
-                    object thing = gv.Columns[i].Header;
+                    object header = gv.Columns[i].Header;
 
                     StackPanel sp = new StackPanel();
                     sp.Tag = "init";
                     sp.Orientation = Orientation.Horizontal;
 
-                    if (thing is string)
+                    if (header is string)
                     {
                         gv.Columns[i].Header = null;
 
@@ -118,26 +118,25 @@ namespace MelmeVo
                         tb.FontWeight = HeadersAreBold ? FontWeights.Bold : FontWeights.Normal;
                         if (!SuppressToolTip)
                             tb.ToolTip = "Click to Sort";
-                        tb.Text = (string)thing;
+                        tb.Text = (string)header;
                         sp.Children.Add(tb);
                     }
-                    else if (thing is UIElement)
+                    else if (header is UIElement)
                     {
-                        if(thing is StackPanel && ((StackPanel)thing).Tag as string == "init")
+                        if(header is StackPanel && ((StackPanel)header).Tag as string == "init")
                         {
                             continue;   // skip prior
                         }
                         gv.Columns[i].Header = null;
                         try
                         {
-                            sp.Children.Add(thing as UIElement);
-                            if (!SuppressToolTip && thing is TextBlock)
-                                (thing as TextBlock).ToolTip = "Click to Sort";
+                            sp.Children.Add(header as UIElement);
+                            if (!SuppressToolTip && header is TextBlock)
+                                (header as TextBlock).ToolTip = "Click to Sort";
 
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            string stat = ex.Message;
                         }
                     }
                     else
@@ -167,7 +166,7 @@ namespace MelmeVo
 
         private void doColumnHeaderClicked(object sender, RoutedEventArgs e)
         {
-            System.Windows.Controls.Primitives.ButtonBase button = e.OriginalSource as System.Windows.Controls.Primitives.ButtonBase;
+            ButtonBase button = e.OriginalSource as ButtonBase;
             if (button is GridViewColumnHeader)
             {
                 GridViewColumn col = (button as GridViewColumnHeader).Column;
@@ -181,18 +180,18 @@ namespace MelmeVo
                     if (dataView == null)
                         return;
 
-                    SD sd = SDs.Where(s => s.column == col).FirstOrDefault();
+                    SortDefinition sd = sortDefinitions.Where(s => s.column == col).FirstOrDefault();
                     if (sd == null)
                     {
-                        List<string> fieldnames = new List<string>(fieldName.Split(',').ToList());
-                        SDs.Add(new SD() { sortFieldName = fieldnames, column = col, sortDirection = ListSortDirection.Ascending });
+                        List<string> fieldnames = fieldName.Split(',').ToList();
+                        sortDefinitions.Add(new SortDefinition() { sortFieldName = fieldnames, column = col, sortDirection = ListSortDirection.Ascending });
                     }
                     else
                     {
                         if (sd.sortDirection == ListSortDirection.Ascending)
                             sd.sortDirection = ListSortDirection.Descending;
                         else
-                            SDs.Remove(sd);
+                            sortDefinitions.Remove(sd);
                     }
 
                     dataView.SortDescriptions.Clear();
@@ -210,9 +209,9 @@ namespace MelmeVo
                         }
                     }
 
-                    for (int i = 0; i < SDs.Count; i++)
+                    for (int i = 0; i < sortDefinitions.Count; i++)
                     {
-                        SD sortDef = SDs[i];
+                        SortDefinition sortDef = sortDefinitions[i];
                         foreach (string fieldname in sortDef.sortFieldName)
                             try
                             {
@@ -237,7 +236,7 @@ namespace MelmeVo
             }
 
         }
-        List<SD> SDs = new List<SD>();
+        List<SortDefinition> sortDefinitions = new List<SortDefinition>();
 
         protected override void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue)
         {
@@ -263,9 +262,9 @@ namespace MelmeVo
                 }
             }
 
-            for (int i = 0; i < SDs.Count; i++)
+            for (int i = 0; i < sortDefinitions.Count; i++)
             {
-                SD sortDef = SDs[i];
+                SortDefinition sortDef = sortDefinitions[i];
                 foreach (string fieldname in sortDef.sortFieldName)
                     dataView.SortDescriptions.Add(new SortDescription(fieldname, sortDef.sortDirection));
 
@@ -289,12 +288,12 @@ namespace MelmeVo
             GridView gv = View as GridView;
             if (gv != null)
             {
-                foreach (var i in gv.Columns)
+                foreach (var column in gv.Columns)
                 {
-                    if (double.IsNaN(i.Width))
+                    if (double.IsNaN(column.Width))
                     {
-                        i.Width = i.ActualWidth;
-                        i.Width = double.NaN;
+                        column.Width = column.ActualWidth;
+                        column.Width = double.NaN;
                     }
                 }
             }

@@ -11,9 +11,7 @@ namespace MelmeVo
         {
             if (Email.Length == 0)
                 return true;
-            Regex RegExPattern = new Regex(@"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
-            Match EmailMatch = RegExPattern.Match(Email);
-            return EmailMatch.Success;
+            return Regex.IsMatch(Email, @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
         }
 
         public static string ArrayToString(this IEnumerable<string> lst)

@@ -39,16 +39,14 @@ namespace MelmeVo
                 biCompleteImage.StreamSource = ms;
                 biCompleteImage.EndInit();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string stat = ex.Message;
                 try
                 {
                     biCompleteImage = BitmapImageConverter.ImageFromGDIplus(bytes);
                 }
-                catch (Exception ex2)
+                catch (Exception)
                 {
-                    string stat2 = ex2.Message;
                 }
             }
 

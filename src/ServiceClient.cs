@@ -24,7 +24,7 @@ namespace MelmeVo
             httpBinding.BypassProxyOnLocal = false;
             httpBinding.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
             httpBinding.MessageEncoding = WSMessageEncoding.Text;
-            httpBinding.TextEncoding = System.Text.Encoding.UTF8;
+            httpBinding.TextEncoding = Encoding.UTF8;
             httpBinding.TransferMode = TransferMode.Buffered;
             httpBinding.UseDefaultWebProxy = true;
             httpBinding.MaxReceivedMessageSize = int.MaxValue;

@@ -10,7 +10,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
-using System.Windows.Shapes;
 using MelmeVo.WS;
 
 namespace MelmeVo {
@@ -91,7 +90,6 @@ namespace MelmeVo {
 			isDirty = true;
 			if (contest != null) {
 				string newComments = e.NewValue as string;
-				string oldComments = e.OldValue as string;
 				//check for length of comments
 				if (newComments.Length > contest.CommentMaxLength) {
 					comments = e.OldValue as string;
@@ -354,7 +352,7 @@ namespace MelmeVo {
 		}
 
 		private void loadRemotePictureScores() {
-			unscoredPicturesOnly = false; //nust be first to unfilter
+			unscoredPicturesOnly = false; //must be first to unfilter
 			status = "Loading, please stand by.";
 			BackgroundWorker bw = new BackgroundWorker();
 			bw.DoWork += (s, e) => {
@@ -386,7 +384,7 @@ namespace MelmeVo {
 		private void calculateCounts() {
 			if (remotePictureScores != null) {
 				totalPictureCount = remotePictureScores.Count();
-				scoredPictureCount = (remotePictureScores
+				scoredPictureCount = remotePictureScores
 					.Where(s =>
 						!(s.NumericScore == -1
 							&& (s.AwardName.Length == 0
@@ -394,8 +392,8 @@ namespace MelmeVo {
 						|| s.Comments.Length < contest.CommentMinLength
 						|| s.Comments.Length > contest.CommentMaxLength)
 						|| s.IsDisqualified)
-					.Count());
-				unscoredPictureCount = (remotePictureScores
+					.Count();
+				unscoredPictureCount = remotePictureScores
 					.Where(s =>
 						(s.NumericScore == -1
 						&& (s.AwardName.Length == 0
@@ -403,7 +401,7 @@ namespace MelmeVo {
 						|| s.Comments.Length < contest.CommentMinLength
 						|| s.Comments.Length > contest.CommentMaxLength)
 						&& !s.IsDisqualified)
-					.Count());
+					.Count();
 			}
 		}
 
@@ -432,26 +430,26 @@ namespace MelmeVo {
 			status = "Busy, please stand by.";
 			title = string.Empty;
 			BackgroundWorker bw = new BackgroundWorker();
-			bw.DoWork += new DoWorkEventHandler((s, e) => {
+			bw.DoWork += (s, e) => {
 				string contestID = ((string[])e.Argument)[0];
 				string pictureID2 = ((string[])e.Argument)[1];
 				//check to see if picture needs to be downloaded from web service
 				if (!File.Exists(Utils.PicturePath(pictureID2))) {
-					//download picture from wb service and save picture and title to disk
+					//download picture from web service and save picture and title to disk
 					try {
 						using (WsJudgingSoapClient client = ServiceClient.getClient()) {
-							RemotePictureInfo rpi = client.getRemoteJudgingPictureBytes(XferKey.GenKey(), contestID, pictureID2); //rp = judging picture
+							RemotePictureInfo rpi = client.getRemoteJudgingPictureBytes(XferKey.GenKey(), contestID, pictureID2); //rpi = judging picture
 							File.WriteAllBytes(Utils.PicturePath(pictureID), rpi.bytes);
-							File.WriteAllText(System.IO.Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt"), rpi.PictureTitle);
+							File.WriteAllText(Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt"), rpi.PictureTitle);
 						}
 					} catch (Exception x) {
 						e.Result = x; return;
 					}
 				}
-				//returm successfully; read picture from disk
+				//return successfully; read picture from disk
 				e.Result = pictureID2;
-			});
-			bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler((s, e) => {
+			};
+			bw.RunWorkerCompleted += (s, e) => {
 				if (e.Result is Exception) {
 					imgSource = null;
 					System.Media.SystemSounds.Beep.Play();
@@ -476,14 +474,14 @@ namespace MelmeVo {
 						}
 					}
 					//title
-					string tl = System.IO.Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt");
-					if (File.Exists(tl)) title = File.ReadAllText(tl);
+					string titlePath = Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt");
+					if (File.Exists(titlePath)) title = File.ReadAllText(titlePath);
 
 					isDirty = false;
 					status = string.Empty;
 					txtComments.Focus();
 				}
-			});
+			};
 			bw.RunWorkerAsync(new string[] { contest.ContestID, pictureID });
 		}
 		private void updateScore(RemotePictureScore rps) {

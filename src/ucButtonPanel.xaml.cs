@@ -49,8 +49,8 @@ namespace MelmeVo
 
     public class ScoreClickedEventArgs : EventArgs
     {
-        public int numericScore { get; set; } = -1;
-        public bool isDisqualified { get; set; } = true;
+        public int numericScore { get; set; }
+        public bool isDisqualified { get; set; }
 
         public ScoreClickedEventArgs()
         {

@@ -15,7 +15,7 @@ namespace MelmeVo
         public ucChangePassword()
         {
             InitializeComponent();
-            judge = (System.Windows.Application.Current.MainWindow as WinMain).judge;
+            judge = (Application.Current.MainWindow as WinMain).judge;
         }
 
         #region properties
@@ -96,12 +96,12 @@ namespace MelmeVo
                     }
                     else
                     {
-                        (System.Windows.Application.Current.MainWindow as WinMain).judge = null;
+                        (Application.Current.MainWindow as WinMain).judge = null;
                         Messenger.Default.Send<ShowUserControlMessage>(new ShowUserControlMessage("ucLogin"));
                     }
                     CommandManager.InvalidateRequerySuggested();
                 };
-                bw.RunWorkerAsync(new string[] { judge.Email, password1.Trim() });
+                bw.RunWorkerAsync(new string[] { judge.Email, password1 });
             }
         }
     }

@@ -88,7 +88,7 @@ namespace MelmeVo
                     }
                     else if (e.Result is WS.Judge)
                     {
-                        (System.Windows.Application.Current.MainWindow as WinMain).judge = (WS.Judge)e.Result;
+                        (Application.Current.MainWindow as WinMain).judge = (WS.Judge)e.Result;
                         Messenger.Default.Send<ShowUserControlMessage>(new ShowUserControlMessage("ucTop"));
                     }
                     else

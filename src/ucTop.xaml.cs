@@ -15,7 +15,7 @@ namespace MelmeVo
         public ucTop()
         {
             InitializeComponent();
-            judge = (System.Windows.Application.Current.MainWindow as WinMain).judge;
+            judge = (Application.Current.MainWindow as WinMain).judge;
             loadContests();
         }
 
@@ -75,7 +75,7 @@ namespace MelmeVo
 
         private void doOpenContest(object sender, ExecutedRoutedEventArgs e)
         {
-            new WinScoring((WS.ContestRemoteInfo)lvContests.SelectedItem, judge.Email) { Owner = System.Windows.Application.Current.MainWindow }.ShowDialog();
+            new WinScoring((WS.ContestRemoteInfo)lvContests.SelectedItem, judge.Email) { Owner = Application.Current.MainWindow }.ShowDialog();
         }
 
         private void doChangePassword(object sender, RoutedEventArgs e)

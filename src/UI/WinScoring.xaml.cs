@@ -411,7 +411,7 @@ namespace MelmeVo {
 			}
 		}
 		private void doScoreClicked(ScoreClickedEventArgs e) {
-			RemotePictureScore rps = view == null ? null : view.CurrentItem as RemotePictureScore;
+			RemotePictureScore rps = view?.CurrentItem as RemotePictureScore;
 			if (rps != null) {
 				if (e.numericScore == -1)
 					comments = string.Empty;
@@ -525,7 +525,7 @@ namespace MelmeVo {
 			foreach (Award a2 in awards)
 				a2.isSelected = a2 == a;
 			//also need to update the picture scores
-			RemotePictureScore rps = view == null ? null : view.CurrentItem as RemotePictureScore;
+			RemotePictureScore rps = view?.CurrentItem as RemotePictureScore;
 			if (rps == null) return;
 			rps.AwardName = a.awardName == "None" ? string.Empty : a.awardName;
 			calculateCounts();
@@ -539,7 +539,7 @@ namespace MelmeVo {
 		private void done() {
 			//make sure any unsaved data is save before closing
 			closeRequest = true;
-			if (isDirty && view != null && view.CurrentItem != null) updateScore((RemotePictureScore)view.CurrentItem);
+			if (isDirty && view?.CurrentItem != null) updateScore((RemotePictureScore)view.CurrentItem);
 			else this.Close();
 		}
 

@@ -47,6 +47,7 @@ namespace MelmeVo
                 }
                 catch (Exception)
                 {
+                    return null;
                 }
             }
 

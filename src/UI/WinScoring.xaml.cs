@@ -374,7 +374,7 @@ namespace MelmeVo {
 					view.MoveCurrentToFirst();
 					if (view.CurrentItem != null) showPicture(((RemotePictureScore)view.CurrentItem).PictureID);
 					else imgSource = null;
-				}
+				} else if (e.Result is Exception) MessageBox.Show(this, "The pictures were not loaded: " + ((Exception)e.Result).Message, "MelmeVo");
 				status = string.Empty;
 				CommandManager.InvalidateRequerySuggested();
 			};
@@ -461,26 +461,26 @@ namespace MelmeVo {
 						Duration = TimeSpan.FromSeconds(0.3)
 					};
 					img.BeginAnimation(UIElement.OpacityProperty, da);
-
-					picNumberString = (view.CurrentPosition + 1).ToString() + "/" + view.Count.ToString();
-					RemotePictureScore rps = (RemotePictureScore)view.CurrentItem;
-					currentScoreString = rps.scoreString;
-					comments = rps.Comments;
-					if (awards != null) {
-						foreach (Award a in awards) {
-							if ((a.awardName == "None" || a.awardName == string.Empty) && rps.AwardName == string.Empty) a.isSelected = true;
-							else if (a.awardName == rps.AwardName) a.isSelected = true;
-							else a.isSelected = false;
-						}
-					}
-					//title
-					string titlePath = Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt");
-					if (File.Exists(titlePath)) title = File.ReadAllText(titlePath);
-
-					isDirty = false;
-					status = string.Empty;
-					txtComments.Focus();
 				}
+
+				picNumberString = (view.CurrentPosition + 1).ToString() + "/" + view.Count.ToString();
+				RemotePictureScore rps = (RemotePictureScore)view.CurrentItem;
+				currentScoreString = rps.scoreString;
+				comments = rps.Comments;
+				if (awards != null) {
+					foreach (Award a in awards) {
+						if ((a.awardName == "None" || a.awardName == string.Empty) && rps.AwardName == string.Empty) a.isSelected = true;
+						else if (a.awardName == rps.AwardName) a.isSelected = true;
+						else a.isSelected = false;
+					}
+				}
+				//title
+				string titlePath = Path.Combine(Utils.ApplicationPicturesFolder, pictureID + ".txt");
+				if (File.Exists(titlePath)) title = File.ReadAllText(titlePath);
+
+				isDirty = false;
+				status = string.Empty;
+				txtComments.Focus();
 			};
 			bw.RunWorkerAsync(new string[] { contest.ContestID, pictureID });
 		}

@@ -3,6 +3,7 @@ using System.Windows;
 using System.ComponentModel;
 using System.Windows.Data;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Windows.Media;
 using System.Collections.Generic;
 using System.Linq;
@@ -242,9 +243,10 @@ namespace MelmeVo
         {
             base.OnItemsSourceChanged(oldValue, newValue);
 
+            if (oldValue != null) CollectionViewSource.GetDefaultView(oldValue).CollectionChanged -= doCollectionChanged;
             var dataView = CollectionViewSource.GetDefaultView(ItemsSource);
             if (dataView == null) return;
-            dataView.CollectionChanged += (s, e) => setColumnWidths();
+            dataView.CollectionChanged += doCollectionChanged;
 
             GridView gv = View as GridView;
             if (gv != null)
@@ -282,6 +284,10 @@ namespace MelmeVo
             setColumnWidths();
         }
 
+        private void doCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            setColumnWidths();
+        }
 
         private void setColumnWidths()
         {
